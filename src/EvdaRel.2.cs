@@ -167,7 +167,7 @@ namespace EvdaRel
         public virtual extern string DeactivateLocally();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(102), PreserveSig]
-        public virtual extern bool DeleteDeactivationRecord();
+        extern bool _DCryptoLicense.DeleteDeactivationRecord();
         /// <summary>
         /// These counts come back as plain ints, and the type gives no sign of a failed call.
         /// Compare them with the license status before relying on them.
@@ -295,6 +295,36 @@ namespace EvdaRel
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void AboutBox();
+        /// <summary>
+        /// The component's events, carried by _DCryptoLicenseEvents_EventProvider. The method
+        /// DeleteDeactivationRecord (DispId 102) is implemented explicitly so this event keeps its name.
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DCryptoLicenseEvents_CumulativeRunTimeExceededEventHandler CumulativeRunTimeExceeded;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DCryptoLicenseEvents_RunTimeExceededEventHandler RunTimeExceeded;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DCryptoLicenseEvents_GetLocalMachineCodeEventHandler GetLocalMachineCode;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DCryptoLicenseEvents_IsMachineCodeValidEventHandler IsMachineCodeValid;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DCryptoLicenseEvents_FloatingHeartBeatEventHandler FloatingHeartBeat;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DCryptoLicenseEvents_LeaseExpiredEventHandler LeaseExpired;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DCryptoLicenseEvents_IsDeactivationRecordPresentEventHandler IsDeactivationRecordPresent;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DCryptoLicenseEvents_CreateDeactivationRecordEventHandler CreateDeactivationRecord;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DCryptoLicenseEvents_DeleteDeactivationRecordEventHandler DeleteDeactivationRecord;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DCryptoLicenseEvents_SaveEvaluationInfoEventHandler SaveEvaluationInfo;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DCryptoLicenseEvents_LoadEvaluationInfoEventHandler LoadEvaluationInfo;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DCryptoLicenseEvents_SaveCustomInfoEventHandler SaveCustomInfo;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _DCryptoLicenseEvents_LoadCustomInfoEventHandler LoadCustomInfo;
     }
 
     /// <summary>
