@@ -149,5 +149,34 @@ namespace EvdaRel
                 remove_LoadCustomInfo(value);
             }
         }
+        /// <summary>
+        /// Dispose reaches this through Finalize: every sink still advised is unadvised, then the
+        /// connection point is released. An exception here is swallowed, since one escaping a
+        /// finalizer ends the process.
+        /// </summary>
+        ~_DCryptoLicenseEvents_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int len = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < len; index++)
+                    {
+                        EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = (EvdaRel._DCryptoLicenseEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 }
