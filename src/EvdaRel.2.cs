@@ -297,7 +297,8 @@ namespace EvdaRel
         public virtual extern void AboutBox();
         /// <summary>
         /// The component's events, carried by _DCryptoLicenseEvents_EventProvider. The method
-        /// DeleteDeactivationRecord (DispId 102) is implemented explicitly so this event keeps its name.
+        /// DeleteDeactivationRecord (DispId 102) is implemented explicitly, so this event keeps
+        /// its name.
         /// </summary>
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern event _DCryptoLicenseEvents_CumulativeRunTimeExceededEventHandler CumulativeRunTimeExceeded;
