@@ -15,7 +15,7 @@ namespace EvdaRel.Stubs
         /// The HRESULT for an interface with no connection point, and for a cookie that is not
         /// advised.
         /// </summary>
-        public const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
+        private const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
         private readonly Dictionary<int, _DCryptoLicenseEvents> m_Sinks = new Dictionary<int, _DCryptoLicenseEvents>();
         private int m_LastCookie;
 
