@@ -57,26 +57,26 @@ namespace EvdaRel
             return;
         }
         /// <summary>
-        /// The handler can assign a, and the new value goes back to the native caller. With no
-        /// handler, a is returned exactly as it was passed in.
+        /// The handler can assign MachineCode, and the new value goes back to the native caller.
+        /// With no handler, MachineCode is returned exactly as it was passed in.
         /// </summary>
-        public void GetLocalMachineCode(ref object a)
+        public void GetLocalMachineCode(ref object MachineCode)
         {
             if (m_GetLocalMachineCodeDelegate != null)
             {
-                m_GetLocalMachineCodeDelegate(ref a);
+                m_GetLocalMachineCodeDelegate(ref MachineCode);
             }
             return;
         }
         /// <summary>
-        /// The handler's write to a is what the native caller reads as the validation result. With
-        /// no handler, the caller's value is left as it was.
+        /// The handler's write to IsValid is what the native caller reads as the validation result.
+        /// With no handler, the caller's value is left as it was.
         /// </summary>
-        public void IsMachineCodeValid(ref EvdaRel.MachineCodeValidationResult a)
+        public void IsMachineCodeValid(ref EvdaRel.MachineCodeValidationResult IsValid)
         {
             if (m_IsMachineCodeValidDelegate != null)
             {
-                m_IsMachineCodeValidDelegate(ref a);
+                m_IsMachineCodeValidDelegate(ref IsValid);
             }
             return;
         }
@@ -84,11 +84,11 @@ namespace EvdaRel
         /// This event only informs the handler. Nothing is passed back, so an absent handler
         /// changes nothing for the caller.
         /// </summary>
-        public void FloatingHeartBeat(EvdaRel.FloatingHeartBeatResult a, bool b)
+        public void FloatingHeartBeat(EvdaRel.FloatingHeartBeatResult result, bool exceptionOccurred)
         {
             if (m_FloatingHeartBeatDelegate != null)
             {
-                m_FloatingHeartBeatDelegate(a, b);
+                m_FloatingHeartBeatDelegate(result, exceptionOccurred);
             }
             return;
         }
@@ -101,84 +101,86 @@ namespace EvdaRel
             return;
         }
         /// <summary>
-        /// The handler reports through b. If this sink holds no handler, b keeps whatever value the
-        /// native caller supplied.
+        /// The handler reports through EventResult. If this sink holds no handler, EventResult
+        /// keeps whatever value the native caller supplied.
         /// </summary>
-        public void IsDeactivationRecordPresent(string a, ref EvdaRel.DefaultableBoolean b)
+        public void IsDeactivationRecordPresent(string RecordID, ref EvdaRel.DefaultableBoolean EventResult)
         {
             if (m_IsDeactivationRecordPresentDelegate != null)
             {
-                m_IsDeactivationRecordPresentDelegate(a, ref b);
+                m_IsDeactivationRecordPresentDelegate(RecordID, ref EventResult);
             }
             return;
         }
         /// <summary>
-        /// Same contract as IsDeactivationRecordPresent: the outcome goes back through b, and b is
-        /// untouched when there is no handler.
+        /// Same contract as IsDeactivationRecordPresent: the outcome goes back through EventResult,
+        /// and EventResult is untouched when there is no handler.
         /// </summary>
-        public void CreateDeactivationRecord(string a, ref EvdaRel.DefaultableBoolean b)
+        public void CreateDeactivationRecord(string RecordID, ref EvdaRel.DefaultableBoolean EventResult)
         {
             if (m_CreateDeactivationRecordDelegate != null)
             {
-                m_CreateDeactivationRecordDelegate(a, ref b);
+                m_CreateDeactivationRecordDelegate(RecordID, ref EventResult);
             }
             return;
         }
         /// <summary>
-        /// Same contract as IsDeactivationRecordPresent: the outcome goes back through b, and b is
-        /// untouched when there is no handler.
+        /// Same contract as IsDeactivationRecordPresent: the outcome goes back through EventResult,
+        /// and EventResult is untouched when there is no handler.
         /// </summary>
-        public void DeleteDeactivationRecord(string a, ref EvdaRel.DefaultableBoolean b)
+        public void DeleteDeactivationRecord(string RecordID, ref EvdaRel.DefaultableBoolean EventResult)
         {
             if (m_DeleteDeactivationRecordDelegate != null)
             {
-                m_DeleteDeactivationRecordDelegate(a, ref b);
+                m_DeleteDeactivationRecordDelegate(RecordID, ref EventResult);
             }
             return;
         }
         /// <summary>
-        /// The handler sets b to report back to the native caller. Without a handler, b keeps the
-        /// caller's value.
+        /// The handler sets Handled to report back to the native caller. Without a handler, Handled
+        /// keeps the caller's value.
         /// </summary>
-        public void SaveEvaluationInfo(object a, ref bool b)
+        public void SaveEvaluationInfo(object EvalData, ref bool Handled)
         {
             if (m_SaveEvaluationInfoDelegate != null)
             {
-                m_SaveEvaluationInfoDelegate(a, ref b);
+                m_SaveEvaluationInfoDelegate(EvalData, ref Handled);
             }
             return;
         }
         /// <summary>
-        /// The handler supplies the loaded data through a. Without a handler, a returns unchanged.
+        /// The handler supplies the loaded data through EvalData. Without a handler, EvalData
+        /// returns unchanged.
         /// </summary>
-        public void LoadEvaluationInfo(ref object a)
+        public void LoadEvaluationInfo(ref object EvalData)
         {
             if (m_LoadEvaluationInfoDelegate != null)
             {
-                m_LoadEvaluationInfoDelegate(ref a);
+                m_LoadEvaluationInfoDelegate(ref EvalData);
             }
             return;
         }
         /// <summary>
-        /// The handler sets b to report back to the native caller. Without a handler, b keeps the
-        /// caller's value.
+        /// The handler sets Handled to report back to the native caller. Without a handler, Handled
+        /// keeps the caller's value.
         /// </summary>
-        public void SaveCustomInfo(object a, ref bool b)
+        public void SaveCustomInfo(object CustomInfoData, ref bool Handled)
         {
             if (m_SaveCustomInfoDelegate != null)
             {
-                m_SaveCustomInfoDelegate(a, ref b);
+                m_SaveCustomInfoDelegate(CustomInfoData, ref Handled);
             }
             return;
         }
         /// <summary>
-        /// The handler supplies the loaded data through a. Without a handler, a returns unchanged.
+        /// The handler supplies the loaded data through CustomInfoData. Without a handler,
+        /// CustomInfoData returns unchanged.
         /// </summary>
-        public void LoadCustomInfo(ref object a)
+        public void LoadCustomInfo(ref object CustomInfoData)
         {
             if (m_LoadCustomInfoDelegate != null)
             {
-                m_LoadCustomInfoDelegate(ref a);
+                m_LoadCustomInfoDelegate(ref CustomInfoData);
             }
             return;
         }
