@@ -220,15 +220,16 @@ namespace EvdaRel
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
         /// <summary>
-        /// The byte array is the interface id of the event interface. If FindConnectionPoint fails
-        /// it throws before either field is assigned, so the next add simply tries Init again.
+        /// The connection point is looked up by the interface id of the event interface. If
+        /// FindConnectionPoint fails it throws before either field is assigned, so the next add
+        /// simply tries Init again.
         /// </summary>
         private void Init()
         {
             IConnectionPoint connectionPoint = null;
-            Guid g = new Guid(new byte[] { 99, 80, 94, 125, 147, 29, 125, 64, 160, 127, 221, 112, 205, 221, 147, 186 });
+            Guid g = typeof(EvdaRel._DCryptoLicenseEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out connectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         /// <summary>
