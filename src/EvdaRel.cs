@@ -250,11 +250,9 @@ namespace EvdaRel
                     Init();
                 }
                 EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = new EvdaRel._DCryptoLicenseEvents_SinkHelper();
-                int cookie = 0;
                 // If Advise throws, the sink is never stored and the lock is still released, so
                 // the provider's state is as it was before the call.
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 // The delegate is assigned only after Advise. Any event that reaches the sink
                 // before this line finds a null delegate and is dropped.
                 sinkHelper.m_CumulativeRunTimeExceededDelegate = h;
@@ -325,9 +323,7 @@ namespace EvdaRel
                     Init();
                 }
                 EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = new EvdaRel._DCryptoLicenseEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_RunTimeExceededDelegate = h;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -385,9 +381,7 @@ namespace EvdaRel
                     Init();
                 }
                 EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = new EvdaRel._DCryptoLicenseEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_GetLocalMachineCodeDelegate = h;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -445,9 +439,7 @@ namespace EvdaRel
                     Init();
                 }
                 EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = new EvdaRel._DCryptoLicenseEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_IsMachineCodeValidDelegate = h;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -505,9 +497,7 @@ namespace EvdaRel
                     Init();
                 }
                 EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = new EvdaRel._DCryptoLicenseEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_FloatingHeartBeatDelegate = h;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -565,9 +555,7 @@ namespace EvdaRel
                     Init();
                 }
                 EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = new EvdaRel._DCryptoLicenseEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_LeaseExpiredDelegate = h;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -625,9 +613,7 @@ namespace EvdaRel
                     Init();
                 }
                 EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = new EvdaRel._DCryptoLicenseEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_IsDeactivationRecordPresentDelegate = h;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -685,9 +671,7 @@ namespace EvdaRel
                     Init();
                 }
                 EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = new EvdaRel._DCryptoLicenseEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_CreateDeactivationRecordDelegate = h;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -745,9 +729,7 @@ namespace EvdaRel
                     Init();
                 }
                 EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = new EvdaRel._DCryptoLicenseEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_DeleteDeactivationRecordDelegate = h;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -805,9 +787,7 @@ namespace EvdaRel
                     Init();
                 }
                 EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = new EvdaRel._DCryptoLicenseEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_SaveEvaluationInfoDelegate = h;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -865,9 +845,7 @@ namespace EvdaRel
                     Init();
                 }
                 EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = new EvdaRel._DCryptoLicenseEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_LoadEvaluationInfoDelegate = h;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -925,9 +903,7 @@ namespace EvdaRel
                     Init();
                 }
                 EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = new EvdaRel._DCryptoLicenseEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_SaveCustomInfoDelegate = h;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -985,9 +961,7 @@ namespace EvdaRel
                     Init();
                 }
                 EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = new EvdaRel._DCryptoLicenseEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_LoadCustomInfoDelegate = h;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
