@@ -46,7 +46,6 @@ namespace EvdaRel
             {
                 m_CumulativeRunTimeExceededDelegate();
             }
-            return;
         }
         public void RunTimeExceeded()
         {
@@ -54,7 +53,6 @@ namespace EvdaRel
             {
                 m_RunTimeExceededDelegate();
             }
-            return;
         }
         /// <summary>
         /// The handler can assign MachineCode, and the new value goes back to the native caller.
@@ -66,7 +64,6 @@ namespace EvdaRel
             {
                 m_GetLocalMachineCodeDelegate(ref MachineCode);
             }
-            return;
         }
         /// <summary>
         /// The handler's write to IsValid is what the native caller reads as the validation result.
@@ -78,7 +75,6 @@ namespace EvdaRel
             {
                 m_IsMachineCodeValidDelegate(ref IsValid);
             }
-            return;
         }
         /// <summary>
         /// This event only informs the handler. Nothing is passed back, so an absent handler
@@ -90,7 +86,6 @@ namespace EvdaRel
             {
                 m_FloatingHeartBeatDelegate(result, exceptionOccurred);
             }
-            return;
         }
         public void LeaseExpired()
         {
@@ -98,7 +93,6 @@ namespace EvdaRel
             {
                 m_LeaseExpiredDelegate();
             }
-            return;
         }
         /// <summary>
         /// The handler reports through EventResult. If this sink holds no handler, EventResult
@@ -110,7 +104,6 @@ namespace EvdaRel
             {
                 m_IsDeactivationRecordPresentDelegate(RecordID, ref EventResult);
             }
-            return;
         }
         /// <summary>
         /// Same contract as IsDeactivationRecordPresent: the outcome goes back through EventResult,
@@ -122,7 +115,6 @@ namespace EvdaRel
             {
                 m_CreateDeactivationRecordDelegate(RecordID, ref EventResult);
             }
-            return;
         }
         /// <summary>
         /// Same contract as IsDeactivationRecordPresent: the outcome goes back through EventResult,
@@ -134,7 +126,6 @@ namespace EvdaRel
             {
                 m_DeleteDeactivationRecordDelegate(RecordID, ref EventResult);
             }
-            return;
         }
         /// <summary>
         /// The handler sets Handled to report back to the native caller. Without a handler, Handled
@@ -146,7 +137,6 @@ namespace EvdaRel
             {
                 m_SaveEvaluationInfoDelegate(EvalData, ref Handled);
             }
-            return;
         }
         /// <summary>
         /// The handler supplies the loaded data through EvalData. Without a handler, EvalData
@@ -158,7 +148,6 @@ namespace EvdaRel
             {
                 m_LoadEvaluationInfoDelegate(ref EvalData);
             }
-            return;
         }
         /// <summary>
         /// The handler sets Handled to report back to the native caller. Without a handler, Handled
@@ -170,7 +159,6 @@ namespace EvdaRel
             {
                 m_SaveCustomInfoDelegate(CustomInfoData, ref Handled);
             }
-            return;
         }
         /// <summary>
         /// The handler supplies the loaded data through CustomInfoData. Without a handler,
@@ -182,7 +170,6 @@ namespace EvdaRel
             {
                 m_LoadCustomInfoDelegate(ref CustomInfoData);
             }
-            return;
         }
         /// <summary>
         /// Only this assembly creates sinks. A new sink holds no cookie and no handler until the
@@ -282,7 +269,7 @@ namespace EvdaRel
                     for (int index = 0; index < len; index++)
                     {
                         EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = (EvdaRel._DCryptoLicenseEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_CumulativeRunTimeExceededDelegate != null && sinkHelper.m_CumulativeRunTimeExceededDelegate.Equals(h) == true)
+                        if (sinkHelper.m_CumulativeRunTimeExceededDelegate != null && sinkHelper.m_CumulativeRunTimeExceededDelegate.Equals(h))
                         {
                             // The sink must leave the list and be unadvised together. A sink that
                             // stays advised keeps receiving calls.
@@ -347,7 +334,7 @@ namespace EvdaRel
                     for (int index = 0; index < len; index++)
                     {
                         EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = (EvdaRel._DCryptoLicenseEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_RunTimeExceededDelegate != null && sinkHelper.m_RunTimeExceededDelegate.Equals(h) == true)
+                        if (sinkHelper.m_RunTimeExceededDelegate != null && sinkHelper.m_RunTimeExceededDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -405,7 +392,7 @@ namespace EvdaRel
                     for (int index = 0; index < len; index++)
                     {
                         EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = (EvdaRel._DCryptoLicenseEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_GetLocalMachineCodeDelegate != null && sinkHelper.m_GetLocalMachineCodeDelegate.Equals(h) == true)
+                        if (sinkHelper.m_GetLocalMachineCodeDelegate != null && sinkHelper.m_GetLocalMachineCodeDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -463,7 +450,7 @@ namespace EvdaRel
                     for (int index = 0; index < len; index++)
                     {
                         EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = (EvdaRel._DCryptoLicenseEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_IsMachineCodeValidDelegate != null && sinkHelper.m_IsMachineCodeValidDelegate.Equals(h) == true)
+                        if (sinkHelper.m_IsMachineCodeValidDelegate != null && sinkHelper.m_IsMachineCodeValidDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -521,7 +508,7 @@ namespace EvdaRel
                     for (int index = 0; index < len; index++)
                     {
                         EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = (EvdaRel._DCryptoLicenseEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_FloatingHeartBeatDelegate != null && sinkHelper.m_FloatingHeartBeatDelegate.Equals(h) == true)
+                        if (sinkHelper.m_FloatingHeartBeatDelegate != null && sinkHelper.m_FloatingHeartBeatDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -579,7 +566,7 @@ namespace EvdaRel
                     for (int index = 0; index < len; index++)
                     {
                         EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = (EvdaRel._DCryptoLicenseEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_LeaseExpiredDelegate != null && sinkHelper.m_LeaseExpiredDelegate.Equals(h) == true)
+                        if (sinkHelper.m_LeaseExpiredDelegate != null && sinkHelper.m_LeaseExpiredDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -637,7 +624,7 @@ namespace EvdaRel
                     for (int index = 0; index < len; index++)
                     {
                         EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = (EvdaRel._DCryptoLicenseEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_IsDeactivationRecordPresentDelegate != null && sinkHelper.m_IsDeactivationRecordPresentDelegate.Equals(h) == true)
+                        if (sinkHelper.m_IsDeactivationRecordPresentDelegate != null && sinkHelper.m_IsDeactivationRecordPresentDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -695,7 +682,7 @@ namespace EvdaRel
                     for (int index = 0; index < len; index++)
                     {
                         EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = (EvdaRel._DCryptoLicenseEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_CreateDeactivationRecordDelegate != null && sinkHelper.m_CreateDeactivationRecordDelegate.Equals(h) == true)
+                        if (sinkHelper.m_CreateDeactivationRecordDelegate != null && sinkHelper.m_CreateDeactivationRecordDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -753,7 +740,7 @@ namespace EvdaRel
                     for (int index = 0; index < len; index++)
                     {
                         EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = (EvdaRel._DCryptoLicenseEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_DeleteDeactivationRecordDelegate != null && sinkHelper.m_DeleteDeactivationRecordDelegate.Equals(h) == true)
+                        if (sinkHelper.m_DeleteDeactivationRecordDelegate != null && sinkHelper.m_DeleteDeactivationRecordDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -811,7 +798,7 @@ namespace EvdaRel
                     for (int index = 0; index < len; index++)
                     {
                         EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = (EvdaRel._DCryptoLicenseEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_SaveEvaluationInfoDelegate != null && sinkHelper.m_SaveEvaluationInfoDelegate.Equals(h) == true)
+                        if (sinkHelper.m_SaveEvaluationInfoDelegate != null && sinkHelper.m_SaveEvaluationInfoDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -869,7 +856,7 @@ namespace EvdaRel
                     for (int index = 0; index < len; index++)
                     {
                         EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = (EvdaRel._DCryptoLicenseEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_LoadEvaluationInfoDelegate != null && sinkHelper.m_LoadEvaluationInfoDelegate.Equals(h) == true)
+                        if (sinkHelper.m_LoadEvaluationInfoDelegate != null && sinkHelper.m_LoadEvaluationInfoDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -927,7 +914,7 @@ namespace EvdaRel
                     for (int index = 0; index < len; index++)
                     {
                         EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = (EvdaRel._DCryptoLicenseEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_SaveCustomInfoDelegate != null && sinkHelper.m_SaveCustomInfoDelegate.Equals(h) == true)
+                        if (sinkHelper.m_SaveCustomInfoDelegate != null && sinkHelper.m_SaveCustomInfoDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -985,7 +972,7 @@ namespace EvdaRel
                     for (int index = 0; index < len; index++)
                     {
                         EvdaRel._DCryptoLicenseEvents_SinkHelper sinkHelper = (EvdaRel._DCryptoLicenseEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_LoadCustomInfoDelegate != null && sinkHelper.m_LoadCustomInfoDelegate.Equals(h) == true)
+                        if (sinkHelper.m_LoadCustomInfoDelegate != null && sinkHelper.m_LoadCustomInfoDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
