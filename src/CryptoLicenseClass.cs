@@ -434,10 +434,10 @@ namespace EvdaRel
     }
 
     /// <summary>
-    /// InterfaceType 2 marks a dispatch-only interface, and TypeLibType 4096 marks it dispatchable.
-    /// Calls go through IDispatch by DispId, so those ids must match the type library.
+    /// InterfaceIsIDispatch marks a dispatch-only interface, and FDispatchable marks it
+    /// dispatchable. Calls go through IDispatch by DispId, so those ids must match the type library.
     /// </summary>
-    [TypeLibType((short)4096), ComImport, Guid("DAA48122-D442-4345-AA1A-5A97862E3E10"), InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, Guid("DAA48122-D442-4345-AA1A-5A97862E3E10"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IUsageReport
     {
         [DispId(7), PreserveSig]

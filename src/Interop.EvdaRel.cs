@@ -8,7 +8,7 @@ namespace EvdaRel
     /// Late-bound dispatch interface: the component calls handlers by DispId, so each DispId must
     /// keep matching the type library, while declaration order here does not matter.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("7D5E5063-1D93-407D-A07F-DD70CDDD93BA"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("7D5E5063-1D93-407D-A07F-DD70CDDD93BA"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DCryptoLicenseEvents
     {
         /// <summary>
